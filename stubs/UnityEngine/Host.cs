@@ -72,6 +72,7 @@ namespace UnityEngine
 			if (Time.timeScale > 0)
 				Send ("FixedUpdate");
 			Send ("Update");
+			// The clock is a sum of 0.02 steps, so a due time counts as met within its rounding error.
 			foreach (var call in invokes.Where (c => c.due <= time + 1e-6).ToList ())
 				if (call.owner.live && invokes.Remove (call))
 					call.owner.Send (call.method);
