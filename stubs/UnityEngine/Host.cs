@@ -64,8 +64,8 @@ namespace UnityEngine
 				scenes[index] ();
 			}
 			time += Step * Time.timeScale;
-			foreach (var behaviour in Live ())
-				if (!behaviour.started) {
+			foreach (var behaviour in Behaviours ())
+				if (behaviour.live && !behaviour.started) {
 					behaviour.started = true;
 					behaviour.Send ("Start");
 				}
@@ -81,14 +81,16 @@ namespace UnityEngine
 			HeldKey = KeyCode.None;
 		}
 
-		static List<MonoBehaviour> Live ()
+		/// <summary>A snapshot: a behaviour called earlier in a pass may switch off a later one, so
+		/// each is checked for being live just before its call.</summary>
+		static List<MonoBehaviour> Behaviours ()
 		{
-			return Objects.SelectMany (o => o.GetComponents<MonoBehaviour> ()).Where (b => b.live).ToList ();
+			return Objects.SelectMany (o => o.GetComponents<MonoBehaviour> ()).ToList ();
 		}
 
 		static void Send (string message)
 		{
-			foreach (var behaviour in Live ())
+			foreach (var behaviour in Behaviours ())
 				if (behaviour.live)
 					behaviour.Send (message);
 		}
