@@ -105,10 +105,11 @@ public  class Menu : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
-		// This is checked every frame. While CharacterSelector.modeselection stays true, the level
-		// selection panel is re-shown on each frame, so hiding it elsewhere lasts only until the
-		// flag is cleared.
+		// This is checked every frame. A character choice sets CharacterSelector.modeselection;
+		// it is cleared here, so the level selection panel is shown once and stays hidden once a
+		// level panel hides it.
 		if (CharacterSelector.modeselection) {
+			CharacterSelector.modeselection = false;
 			// A zero delay makes levelselect run in this same frame's Invoke pass rather than a
 			// later one.
 			Invoke ("levelselect", 0);
@@ -195,8 +196,8 @@ public  class Menu : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Clearing modeselection is required. Without it, Update would re-activate the level selection
-	/// panel on the very next frame.
+	/// Clearing modeselection keeps a character choice that Update has not yet handled from
+	/// re-activating the level selection panel.
 	/// </summary>
 	public void back_button () {
 

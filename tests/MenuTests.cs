@@ -43,7 +43,7 @@ public class MenuTests : Scenes
 		Do ("play_button", "select_button", "wait 0.02");
 		var worlds = new[] { "Leveljungle", "Levelsnow", "Levelcity" };
 		foreach (var (button, panel) in new[] { ("Level_jungle", "Leveljungle"), ("Level_snow", "Levelsnow"), ("Level_city", "Levelcity") }) {
-			Do (button);
+			Do (button, "wait 0.1");
 			Assert.False (Active ("levelselections"));
 			Assert.Equal (new[] { panel }, worlds.Where (Active));
 			Do ("back_mode");
