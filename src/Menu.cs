@@ -254,8 +254,7 @@ public  class Menu : MonoBehaviour {
 		// example, level 2 needs mission1 == 1. GetInt returns 0 for a missing key, so with no
 		// saved progress every checked level shows the lock. A stored value higher than the
 		// expected one also fails the check.
-		int ms1=PlayerPrefs.GetInt ("mission1");
-		if (ms1 == 1) {
+		if (PlayerPrefs.GetInt ("mission1") == 1) {
 			Invoke("level2",8);
 			Invoke ("loading", 3);
 			Discription2.SetActive (true);
@@ -294,9 +293,8 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level3selected()
 	{
-		int ms2=PlayerPrefs.GetInt ("mission2");
 		// The key for level 3 is "mission2" and the value must be exactly 2.
-		if (ms2 == 2) {
+		if (PlayerPrefs.GetInt ("mission2") == 2) {
 			Invoke("level3",8);
 			Invoke ("loading", 3);
 			Discription3.SetActive (true);
@@ -333,8 +331,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level4selected()
 	{
-		int ms3=PlayerPrefs.GetInt ("mission3");
-		if (ms3 == 3) {
+		if (PlayerPrefs.GetInt ("mission3") == 3) {
 			Invoke("level4",8);
 			Invoke ("loading", 3);
 			Discription4.SetActive (true);
@@ -390,9 +387,8 @@ public  class Menu : MonoBehaviour {
 	public void level5selected()
 	{
 		
-		int ms4=PlayerPrefs.GetInt ("mission4");
 		// Level 5 opens only when mission4 == 4.
-		if (ms4 == 4) {
+		if (PlayerPrefs.GetInt ("mission4") == 4) {
 			Invoke("level5",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (true);
@@ -429,8 +425,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level6selected()
 	{
-		int ms5=PlayerPrefs.GetInt ("mission5");
-		if (ms5 == 5) {
+		if (PlayerPrefs.GetInt ("mission5") == 5) {
 			Invoke("level6",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -467,8 +462,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level7selected()
 	{
-		int ms6=PlayerPrefs.GetInt ("mission6");
-		if (ms6 == 6) {
+		if (PlayerPrefs.GetInt ("mission6") == 6) {
 			Invoke("level7",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -506,8 +500,7 @@ public  class Menu : MonoBehaviour {
 	public void level8selected()
 	{
 		
-		int ms7=PlayerPrefs.GetInt ("mission7");
-		if (ms7 == 7) {
+		if (PlayerPrefs.GetInt ("mission7") == 7) {
 			Invoke("level8",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -544,8 +537,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level9selected()
 	{
-		int ms8=PlayerPrefs.GetInt ("mission8");
-		if (ms8 == 8) {
+		if (PlayerPrefs.GetInt ("mission8") == 8) {
 			Invoke("level9",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -618,8 +610,7 @@ public  class Menu : MonoBehaviour {
 	public void level11selected()
 	{
 		// Level 11 reads "mission10" and needs the value 10.
-		int ms10=PlayerPrefs.GetInt ("mission10");
-		if (ms10 == 10) {
+		if (PlayerPrefs.GetInt ("mission10") == 10) {
 			Invoke("level11",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -656,8 +647,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level12selected()
 	{
-		int ms11=PlayerPrefs.GetInt ("mission11");
-		if (ms11 == 11) {
+		if (PlayerPrefs.GetInt ("mission11") == 11) {
 			Invoke("level12",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -694,8 +684,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level13selected()
 	{
-		int ms12=PlayerPrefs.GetInt ("mission12");
-		if (ms12 == 12) {
+		if (PlayerPrefs.GetInt ("mission12") == 12) {
 			Invoke("level13",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -732,8 +721,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level14selected()
 	{
-		int ms13=PlayerPrefs.GetInt ("mission13");
-		if (ms13 == 13) {
+		if (PlayerPrefs.GetInt ("mission13") == 13) {
 			Invoke("level14",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -770,8 +758,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level15selected()
 	{
-		int ms14=PlayerPrefs.GetInt ("mission14");
-		if (ms14 == 14) {
+		if (PlayerPrefs.GetInt ("mission14") == 14) {
 			Invoke("level15",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -808,8 +795,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level16selected()
 	{
-		int ms15=PlayerPrefs.GetInt ("mission15");
-		if (ms15 == 15) {
+		if (PlayerPrefs.GetInt ("mission15") == 15) {
 			Invoke("level16",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -846,8 +832,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level17selected()
 	{
-		int ms16=PlayerPrefs.GetInt ("mission16");
-		if (ms16 == 16) {
+		if (PlayerPrefs.GetInt ("mission16") == 16) {
 			Invoke("level17",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -920,8 +905,7 @@ public  class Menu : MonoBehaviour {
 	{
 		// From here on, the key is two below the level number. Level 19 reads "mission17" and
 		// needs 17. Likewise, level 20 needs mission18 == 18 and level 25 needs mission23 == 23.
-		int ms17=PlayerPrefs.GetInt ("mission17");
-		if (ms17 == 17) {
+		if (PlayerPrefs.GetInt ("mission17") == 17) {
 			Invoke("level19",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -958,8 +942,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level20selected()
 	{
-		int ms18=PlayerPrefs.GetInt ("mission18");
-		if (ms18 == 18) {
+		if (PlayerPrefs.GetInt ("mission18") == 18) {
 			Invoke("level20",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -996,8 +979,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level21selected()
 	{
-		int ms19=PlayerPrefs.GetInt ("mission19");
-		if (ms19 == 19) {
+		if (PlayerPrefs.GetInt ("mission19") == 19) {
 			Invoke("level21",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -1034,8 +1016,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level22selected()
 	{
-		int ms20=PlayerPrefs.GetInt ("mission20");
-		if (ms20 == 20) {
+		if (PlayerPrefs.GetInt ("mission20") == 20) {
 			Invoke("level22",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -1072,8 +1053,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level23selected()
 	{
-		int ms21=PlayerPrefs.GetInt ("mission21");
-		if (ms21 == 21) {
+		if (PlayerPrefs.GetInt ("mission21") == 21) {
 			// The scheduled method name is "level123", which matches the loader defined below for
 			// build index 24. The string and that method name must change together.
 			Invoke("level123",8);
@@ -1112,8 +1092,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level24selected()
 	{
-		int ms22=PlayerPrefs.GetInt ("mission22");
-		if (ms22 == 22) {
+		if (PlayerPrefs.GetInt ("mission22") == 22) {
 			Invoke("level24",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
@@ -1150,8 +1129,7 @@ public  class Menu : MonoBehaviour {
 	}
 	public void level25selected()
 	{
-		int ms23=PlayerPrefs.GetInt ("mission23");
-		if (ms23 == 23) {
+		if (PlayerPrefs.GetInt ("mission23") == 23) {
 			Invoke("level25",8);
 			Invoke ("loading", 3);
 			Discription5.SetActive (false);
